@@ -220,7 +220,7 @@ namespace Context_Free_POS_Tagger
             if (wt.Length > 1) { l1 = wt.Substring(0, 1); }
             if (wt.Length > 1) { l2 = wt.Substring(wt.Length - 1, 1); }
             if (wt.Length > 3) { ds4 = wt.Substring(wt.Length - 3, 3); }
-            if (ds4 == "...") { string sd4 = wt.Substring(0, wt.Length - 3); add_word(sd4, wt); chk3 = "y"; }
+            if (ds4 == "...") { string sd4 = wt.Substring(0, wt.Length - 3); add_word(sd4, wt); chk3 = "y"; sd1 = "y"; }
             if (chk3 == "n")
             {
                 if (wt.Length > 2)
