@@ -248,10 +248,12 @@ namespace Context_Free_POS_Tagger
         public void add_word(string Wrdमूल, string txWd)
         {
             wfch = ""; gotTg = ""; dupWd = ""; cmpWd1 = ""; cmpWd2 = ""; string chk2 = "n";
-            string d1 = ""; string d2 = "";
+            string d1 = ""; string d2 = ""; string hyTg = "";
             // Hyphenated words: identical halves, as in "धीरे-धीरे", get DW. Halves that are equal
             // after their first char, as in "चाय-वाय" ("ाय" = "ाय"), also get DW. Other pairs get
-            // CW, and chk2 stops any later hyphen from being split again.
+            // CW, and chk2 stops any later hyphen from being split again. A hyphen at either end
+            // splits nothing. The tag is written last in the list chain below, so a listed word
+            // such as "भले-ही" keeps only its list tag.
             for (int k = 0; k < Wrdमूल.Length; k++)
             {
                 string nc = Wrdमूल.Substring(k, 1);
@@ -260,15 +262,15 @@ namespace Context_Free_POS_Tagger
                     cmpWd1 = Wrdमूल.Substring(0, k); cmpWd2 = Wrdमूल.Substring(k + 1, Wrdमूल.Length - (k + 1));
                     if (cmpWd1 == cmpWd2) { dupWd = cmpWd2; cmpWd1 = ""; cmpWd2 = ""; }
                     if (dupWd != "")
-                    { rtxआपु.Text = rtxआपु.Text + " " + txWd + "<DW>"; gotTg = "Y"; }
-                    else if (cmpWd2 != "")
+                    { hyTg = "<DW>"; gotTg = "Y"; }
+                    else if (cmpWd1 != "" && cmpWd2 != "")
                     {
                         string t1 = cmpWd1.Substring(1, cmpWd1.Length - 1);
                         string t2 = cmpWd2.Substring(1, cmpWd2.Length - 1);
                         if (t1 == t2)
-                        { rtxआपु.Text = rtxआपु.Text + " " + txWd + "<DW>"; gotTg = "Y"; }
+                        { hyTg = "<DW>"; gotTg = "Y"; }
                         else if (t1 != t2)
-                        { rtxआपु.Text = rtxआपु.Text + " " + txWd + "<CW>"; gotTg = "Y"; chk2 = "y"; }
+                        { hyTg = "<CW>"; gotTg = "Y"; chk2 = "y"; }
                     }
                 }
             }
@@ -343,6 +345,8 @@ namespace Context_Free_POS_Tagger
             { rtxआपु.Text = rtxआपु.Text + " " + txWd + "<SFW>"; gotTg = "Y"; }
             else if (ADDO.Contains(Wrdमूल))
             { rtxआपु.Text = rtxआपु.Text + " " + txWd + "<JJ>"; gotTg = "Y"; }
+            else if (hyTg != "")
+            { rtxआपु.Text = rtxआपु.Text + " " + txWd + hyTg; }
             // The dictionary is consulted only when no fixed list matched.
             if (gotTg != "Y")
             { morph_analysis1(Wrdमूल); }
@@ -607,9 +611,9 @@ namespace Context_Free_POS_Tagger
                     { rtxआपु.Text = rtxआपु.Text + " " + infWd + "<NN>"; gotTg = "Y"; i = ftg1.Length + 2; }
                     else if (fnl4 == ts1 && stg == "N10")
                     { rtxआपु.Text = rtxआपु.Text + " " + infWd + "<NN>"; gotTg = "Y"; i = ftg1.Length + 2; }
-                    else if (fnl5 == ts1 && stg == "N14")
+                    else if (fnl6 == ts1 && stg == "N14")
                     { rtxआपु.Text = rtxआपु.Text + " " + infWd + "<NN>"; gotTg = "Y"; i = ftg1.Length + 2; }
-                    else if (fnl5 == ts1 && stg == "N15")
+                    else if (fnl7 == ts1 && stg == "N15")
                     { rtxआपु.Text = rtxआपु.Text + " " + infWd + "<NN>"; gotTg = "Y"; i = ftg1.Length + 2; }
                     else if (fnl6 == ts1 && stg == "N12")
                     { rtxआपु.Text = rtxआपु.Text + " " + infWd + "<NN>"; gotTg = "Y"; i = ftg1.Length + 2; }
