@@ -112,15 +112,15 @@ namespace Context_Free_POS_Tagger
             {
                 // The third argument of Documents.Open is ReadOnly; false opens the file for
                 // editing.
-                Object अप्रत्याशित = OpenFileDialog1.FileName;
-                object पुष्टिकरना = false;
-                object अनिवार्य = System.Reflection.Missing.Value;
-                Microsoft.Office.Interop.Word._Document document1 = WordApp.Documents.Open(ref अप्रत्याशित,
-                    ref अनिवार्य, ref पुष्टिकरना, ref अनिवार्य,
-                    ref अनिवार्य, ref अनिवार्य, ref अनिवार्य,
-                    ref अनिवार्य, ref अनिवार्य, ref अनिवार्य,
-                    ref अनिवार्य, ref अनिवार्य, ref अनिवार्य,
-                    ref अनिवार्य, ref अनिवार्य, ref अनिवार्य);
+                object fileName = OpenFileDialog1.FileName;
+                object readOnly = false;
+                object missing = System.Reflection.Missing.Value;
+                Microsoft.Office.Interop.Word._Document document1 = WordApp.Documents.Open(ref fileName,
+                    ref missing, ref readOnly, ref missing,
+                    ref missing, ref missing, ref missing,
+                    ref missing, ref missing, ref missing,
+                    ref missing, ref missing, ref missing,
+                    ref missing, ref missing, ref missing);
                 // The text travels through the clipboard as Unicode text so Devanagari survives.
                 // This replaces whatever the user had there, and the clipboard is cleared
                 // afterwards.
@@ -128,8 +128,7 @@ namespace Context_Free_POS_Tagger
                 document1.ActiveWindow.Selection.Copy();
                 IDataObject iObj = Clipboard.GetDataObject();
                 rtxइनपुट.Text = iObj.GetData(DataFormats.UnicodeText).ToString();
-                Image oImg = (Image)iObj.GetData(DataFormats.Bitmap); 
-                document1.Close(ref अनिवार्य, ref अनिवार्य, ref अनिवार्य);
+                document1.Close(ref missing, ref missing, ref missing);
                 Clipboard.Clear();
             }
         }
