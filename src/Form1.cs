@@ -277,10 +277,10 @@ namespace Context_Free_POS_Tagger
             if ((Wrdमूल.Length >= 1)) { wfch = Wrdमूल.Substring(0, 1); }
             // Splits off a two-char postposition: "किसने" gives "किस" + "ने".
             if ((Wrdमूल.Length > 2)) { d2 = Wrdमूल.Substring(Wrdमूल.Length - 2, 2); d1 = Wrdमूल.Substring(0, Wrdमूल.Length - 2); }
-            string à1 = ""; string à2 = "";
+            string d3 = ""; string d4 = "";
             // "में" is three chars and can never match as d2, so it has its own split: "उसमें"
             // gives "उस" + "में".
-            if ((Wrdमूल.Length > 3)) { à2 = Wrdमूल.Substring(Wrdमूल.Length - 3, 3); à1 = Wrdमूल.Substring(0, Wrdमूल.Length - 3); }
+            if ((Wrdमूल.Length > 3)) { d4 = Wrdमूल.Substring(Wrdमूल.Length - 3, 3); d3 = Wrdमूल.Substring(0, Wrdमूल.Length - 3); }
             // A lone ":" or "-" gets no tag and no output. Branch order settles words found in two
             // lists: "जो" comes out CC, "वह" and "इन" come out PR rather than DEM, and "तो" comes
             // out PT. "हो" alone is written twice, once as VAX and once as VM.
@@ -300,9 +300,9 @@ namespace Context_Free_POS_Tagger
             { rtxआपु.Text = rtxआपु.Text + " " + txWd + "<QW>"; gotTg = "Y"; }
             else if (arप्रश्नशब्द.Contains(d1) && arपरसर्ग.Contains(d2))
             { rtxआपु.Text = rtxआपु.Text + " " + txWd + "<QW>"; gotTg = "Y"; }
-            else if (arप्रश्नशब्द.Contains(à1) && à2 == "में")
+            else if (arप्रश्नशब्द.Contains(d3) && d4 == "में")
             { rtxआपु.Text = rtxआपु.Text + " " + txWd + "<QW>"; gotTg = "Y"; }
-            else if (arप्रश्नशब्द.Contains(à1) && (à2 == "-सा" || à2 == "-सा" || à2 == "-सा"))
+            else if (arप्रश्नशब्द.Contains(d3) && (d4 == "-सा" || d4 == "-सा" || d4 == "-सा"))
             { rtxआपु.Text = rtxआपु.Text + " " + txWd + "<QW>"; gotTg = "Y"; }
             else if (lsसंयोजक.Contains(Wrdमूल))
             { rtxआपु.Text = rtxआपु.Text + " " + txWd + "<CC>"; gotTg = "Y"; }
@@ -310,17 +310,17 @@ namespace Context_Free_POS_Tagger
             { rtxआपु.Text = rtxआपु.Text + " " + txWd + "<PR>"; gotTg = "Y"; }
             else if (lsसर्वनाम.Contains(d1) && arपरसर्ग.Contains(d2))
             { rtxआपु.Text = rtxआपु.Text + " " + txWd + "<PR>"; gotTg = "Y"; }
-            else if (lsसर्वनाम.Contains(à1) && à2 == "में")
+            else if (lsसर्वनाम.Contains(d3) && d4 == "में")
             { rtxआपु.Text = rtxआपु.Text + " " + txWd + "<PR>"; gotTg = "Y"; }
-            else if (lsसर्वनाम.Contains(à1) && (à2 == "-सा" || à2 == "-सा" || à2 == "-सा"))
+            else if (lsसर्वनाम.Contains(d3) && (d4 == "-सा" || d4 == "-सा" || d4 == "-सा"))
             { rtxआपु.Text = rtxआपु.Text + " " + txWd + "<PR>"; gotTg = "Y"; }
             else if (lsतिसर्व.Contains(Wrdमूल))
             { rtxआपु.Text = rtxआपु.Text + " " + txWd + "<PR>"; gotTg = "Y"; }
             else if (lsतिसर्व.Contains(d1) && arपरसर्ग.Contains(d2))
             { rtxआपु.Text = rtxआपु.Text + " " + txWd + "<PR>"; gotTg = "Y"; }
-            else if (lsतिसर्व.Contains(à1) && à2 == "में")
+            else if (lsतिसर्व.Contains(d3) && d4 == "में")
             { rtxआपु.Text = rtxआपु.Text + " " + txWd + "<PR>"; gotTg = "Y"; }
-            else if (lsतिसर्व.Contains(à1) && (à2 == "-सा" || à2 == "-सा" || à2 == "-सा"))
+            else if (lsतिसर्व.Contains(d3) && (d4 == "-सा" || d4 == "-सा" || d4 == "-सा"))
             { rtxआपु.Text = rtxआपु.Text + " " + txWd + "<PR>"; gotTg = "Y"; }
             else if ((d1 == "तुम्हा" || d1 == "हमा" || d1 == "ते" || d1 == "मे") && (d2 == "रा" || d2 == "री" || d2 == "रे"))
             { rtxआपु.Text = rtxआपु.Text + " " + txWd + "<PR>"; gotTg = "Y"; }
@@ -334,9 +334,9 @@ namespace Context_Free_POS_Tagger
             { rtxआपु.Text = rtxआपु.Text + " " + txWd + "<DEM>"; gotTg = "Y"; }
             else if (lsनिर्देशक.Contains(d1) && arपरसर्ग.Contains(d2))
             { rtxआपु.Text = rtxआपु.Text + " " + txWd + "<DEM>"; gotTg = "Y"; }
-            else if (lsनिर्देशक.Contains(à1) && à2 == "में")
+            else if (lsनिर्देशक.Contains(d3) && d4 == "में")
             { rtxआपु.Text = rtxआपु.Text + " " + txWd + "<DEM>"; gotTg = "Y"; }
-            else if (lsनिर्देशक.Contains(à1) && (à2 == "-सा" || à2 == "-सा" || à2 == "-सा"))
+            else if (lsनिर्देशक.Contains(d3) && (d4 == "-सा" || d4 == "-सा" || d4 == "-सा"))
             { rtxआपु.Text = rtxआपु.Text + " " + txWd + "<DEM>"; gotTg = "Y"; }
             else if (lsपरशब्द.Contains(Wrdमूल))
             { rtxआपु.Text = rtxआपु.Text + " " + txWd + "<PW>"; gotTg = "Y"; }
