@@ -60,7 +60,7 @@ namespace Context_Free_POS_Tagger
             // ACE OLEDB 12.0 provider, with the database file expected in the program's start-up
             // folder.
             टैगरcon.ConnectionString = "Provider=Microsoft.ACE.OLEDB.12.0;" +
-                "Data Source=" + Application.StartupPath.ToString() + @"\kosh2016.accdb;" +
+                "Data Source=" + Application.StartupPath + @"\kosh2016.accdb;" +
             "Jet OLEDB:Database Password=YOUR_DATABASE_PASSWORD;";
             टैगरcon.Open();
             क्रियाPds = new System.Data.DataSet(); string q1 = "select*from VBPM";
@@ -74,16 +74,14 @@ namespace Context_Free_POS_Tagger
             for (int k = 0; k < mxrक्रियाP; k++)
             {
                 System.Data.DataRow dtरw = क्रियाPds.Tables["VBPM"].Rows[k];
-                string में = dtरw.ItemArray.GetValue(2).ToString();
-                vbMrkrs[k] = में.Trim();
-                string औ = dtरw.ItemArray.GetValue(1).ToString();
+                vbMrkrs[k] = dtरw.ItemArray.GetValue(2).ToString().Trim();
                 // Punctuation cells are not trimmed, and they are compared with single chars, so a
                 // cell with extra spaces never matches.
-                arrविराम[k] = औ;
-                string z = dtरw.ItemArray.GetValue(3).ToString();
-                if (z != "")
+                arrविराम[k] = dtरw.ItemArray.GetValue(1).ToString();
+                string tagName = dtरw.ItemArray.GetValue(3).ToString();
+                if (tagName != "")
                 {
-                    l1.Items.Add(z);
+                    l1.Items.Add(tagName);
                 }
             }
             शब्दकोशds = new System.Data.DataSet(); string q = "select*from kosh";
@@ -449,8 +447,8 @@ namespace Context_Free_POS_Tagger
             // testing the bound, so the kosh table must hold at least one row.
             do
             {
-                string wrd = wrd1[i].ToString(); string ftg = ftg1[i].ToString();
-                string stg = stg1[i].ToString(); string ts1 = wrd.Trim(); string ts2 = "";
+                string wrd = wrd1[i]; string ftg = ftg1[i];
+                string stg = stg1[i]; string ts1 = wrd.Trim(); string ts2 = "";
                 string ts3 = ""; string ts4 = "";
                 if (ftg.Length >= 1) { ts2 = ftg.Substring(0, 1); }
                 if (stg.Length >= 1) { ts4 = stg.Substring(0, 1); }
