@@ -1,6 +1,5 @@
 using System;
 using System.Data; 
-using System.Drawing;
 using System.Windows.Forms;
 using System.Data.OleDb; using System.Linq;
 namespace Context_Free_POS_Tagger
